@@ -1,0 +1,26 @@
+using Diamond.Common.Objects;
+using Diamond.Common.Objects.Policy;
+using System.Runtime.Serialization;
+
+namespace Diamond.SDK.Services.Messages.PolicyService.RateOnly
+{
+    public class Response : ResponseBase<ResponseData>
+    {
+        public Response() : base() { }
+        public Response(DiamondValidation diamondValidation) : this()
+        {
+            this.DiamondValidation = this.DiamondValidation ?? new DiamondValidation();
+            this.DiamondValidation.Merge(diamondValidation);
+        }
+    }
+
+    public class ResponseData
+    {
+        [DataMember(IsRequired = true)]
+        public bool Success { get; set; }
+
+        [DataMember(IsRequired = false)]
+        [DiamondDefaultValue(null)]
+        public Image PolicyImage { get; set; }
+    }
+}

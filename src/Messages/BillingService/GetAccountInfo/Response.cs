@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+using Diamond.Common.Objects.Billing;
+using Diamond.Common.Objects.Messages;
+
+namespace Diamond.SDK.Services.Messages.BillingService.GetAccountInfo
+{
+    [Serializable]
+    public class Response : ResponseBase<ResponseData>
+    {
+    }
+
+    [Serializable]
+    public class ResponseData
+    {
+        public bool Success { get; set; }
+        public List<Common.Objects.Billing.AccountInfo> AccountInfos { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+using Diamond.Common.Objects.Messages;
+
+namespace Diamond.SDK.Services.Messages.BillingService.GetPolicyEftInfo
+{
+    [Serializable]
+    public class Request : RequestBase<RequestData>
+    {
+    }
+
+    [Serializable]
+    public class RequestData
+    {
+        public int PolicyId { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+using Diamond.Common.Objects.Policy;
+
+namespace Diamond.SDK.Services.Messages.PolicyService.LoadPolicyDetail;
+
+public class Request : RequestBase<RequestData>
+{
+    public Request() : base()
+    {
+    }
+}
+
+public class RequestData
+{
+    public int PolicyId { get; set; }
+
+    public int PolicyImageNum { get; set; }
+}
+
+public class Response : ResponseBase<ResponseData>
+{
+    public Response() : base()
+    {
+    }
+}
+
+public class ResponseData
+{
+    public Diamond.Common.Objects.Policy.Image PolicyImage { get; set; }
+}
