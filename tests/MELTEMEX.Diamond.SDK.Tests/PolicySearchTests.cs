@@ -1,5 +1,7 @@
 using System.Text.Json;
+using Diamond.Common.Objects;
 using Xunit;
+using PolicySearch = Diamond.SDK.Services.Messages.PolicyService.PolicySearch;
 using SearchByName = Diamond.SDK.Services.Messages.PolicyService.SearchByName;
 using SearchByPolicyNumber = Diamond.SDK.Services.Messages.PolicyService.SearchByPolicyNumber;
 
@@ -45,6 +47,24 @@ namespace Diamond.SDK.Tests
             Assert.Equal(10, data.GetProperty("MaximumResultCount").GetInt32());
             Assert.True(data.GetProperty("ExcludeCancelledPolicies").GetBoolean());
             Assert.Equal("AG-7", data.GetProperty("AgencyCodeOrGroupID").GetString());
+        }
+
+        [Fact]
+        public void GenericPolicySearchCarriesCriteriaAndResults()
+        {
+            var request = new PolicySearch.Request<InsObject>
+            {
+                RequestData = new PolicySearch.RequestData { AgencyCodeOrGroupID = "AG-7", StartingItemIndex = 20 },
+            };
+
+            var back = JsonSerializer.Deserialize<PolicySearch.Request<InsObject>>(JsonSerializer.Serialize(request));
+            var response = JsonSerializer.Deserialize<PolicySearch.Response<InsObject>>(
+                "{\"ResponseData\":{\"Results\":[{},{}],\"TotalNumberOfRecordsFound\":41}}");
+
+            Assert.Equal("AG-7", back.RequestData.AgencyCodeOrGroupID);
+            Assert.Equal(20, back.RequestData.StartingItemIndex);
+            Assert.Equal(2, response.ResponseData.Results.Count);
+            Assert.Equal(41, response.ResponseData.TotalNumberOfRecordsFound);
         }
     }
 }

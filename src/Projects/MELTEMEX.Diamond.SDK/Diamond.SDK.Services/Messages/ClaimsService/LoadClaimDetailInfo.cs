@@ -32,7 +32,7 @@ public class ResponseData
 
     public ClaimControlScreenData ClaimControlScreenData { get; set; }
 
-    public ResponseData PolicyMessage { get; set; }
+    public PolicyService.GetPolicyMessage.ResponseData PolicyMessage { get; set; }
 
     public ClaimEntity Agency { get; set; }
 }

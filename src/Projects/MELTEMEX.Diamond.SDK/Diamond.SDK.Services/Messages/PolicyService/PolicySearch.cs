@@ -24,7 +24,7 @@ class MessageContractAttribute : System.Attribute
 /// Request message
 /// </summary>
 [MessageContract]
-public class Request<T>
+public class Request<T> : RequestBase<RequestData>
     where T : InsObject, new()
 {
     public Request() : base()
@@ -58,7 +58,7 @@ public class RequestData
 /// Response message
 /// </summary>
 [MessageContract]
-public class Response<T>
+public class Response<T> : ResponseBase<ResponseData>
     where T : InsObject, new()
 {
     public Response() : base()
