@@ -56,7 +56,7 @@ namespace Diamond.SDK.Services.Messages.VinService.VehicleInfoLookup
         [DataMember(IsRequired = false)]
         public IdValue PolicyImageNum { get; set; }
 
-            [DataMember(IsRequired = true, EmitDefaultValue = false)]
+        [DataMember(IsRequired = true, EmitDefaultValue = false)]
         public IdValue VehicleNum { get; set; } = new IdValue();
 
         [DataMember(IsRequired = false)]
