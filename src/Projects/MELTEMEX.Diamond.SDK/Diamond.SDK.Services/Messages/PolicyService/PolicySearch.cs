@@ -5,7 +5,7 @@ using Diamond.Common.Objects.Web;
 
 namespace Diamond.SDK.Services.Messages.PolicyService.PolicySearch;
 
-#region Interfaces
+#region Attributes
 
 //Missing MessageContract Attribute for the Generic Version. Needed to make the contract available.
 
